@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Microsoft.Practices.Composite.Events;
 using Microsoft.Practices.Composite.Presentation.Commands;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using RentAWorker.Management.Infrastructure;
 
 

@@ -1,5 +1,5 @@
 using Microsoft.Practices.Composite.Modularity;
-using Microsoft.Practices.Unity;
+using Unity;
 using RentAWorker.Business.Interfaces;
 using WebServices.CustomerService;
 

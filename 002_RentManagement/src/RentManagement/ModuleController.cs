@@ -1,6 +1,6 @@
 using System.Windows;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using RentsList;
 using RentAWorker.Business.Interfaces;
 using RentAWorker.Management.Infrastructure.CommunicationServices;

@@ -1,5 +1,6 @@
 using Microsoft.Practices.Composite.Modularity;
-using Microsoft.Practices.Unity;
+using Unity;
+using Unity.Lifetime;
 using RentAWorker.Management.Infrastructure;
 using RentAWorker.Management.Infrastructure.CommunicationServices;
 

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Controls;
 using Microsoft.Practices.Composite.Presentation.Commands;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using RentAWorker.Business.Interfaces;
 using RentAWorker.Management.Infrastructure;
 using RentAWorker.Desktop.Entities;

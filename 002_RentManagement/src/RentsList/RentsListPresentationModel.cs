@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Microsoft.Practices.Composite.Presentation.Commands;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using RentAWorker.Business.DTO;
 using RentAWorker.Business.Interfaces;
 using RentAWorker.Desktop.Entities;

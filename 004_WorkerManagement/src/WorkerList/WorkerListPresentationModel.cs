@@ -5,7 +5,7 @@ using System.Collections.ObjectModel;
 using WorkerManagement.WorkerList;
 
 using Microsoft.Practices.Composite.Presentation.Commands;
-using Microsoft.Practices.Unity;
+using Unity;
 using RentAWorker.Management.Infrastructure;
 using RentAWorker.Desktop.Entities;
 using RentAWorker.Business.Interfaces;
@@ -61,10 +61,10 @@ namespace WorkerManagement.WorkerList
             // Cleared first so results of an earlier search never mix with the new ones.
             WorkerList.Clear();
 
-            foreach (var resource in ResourceService.GetResourcesByLocation(searchString, ResourceType.WORKER))
+            foreach (var resource in ResourceService.GetResourcesByLocation(searchString, ResourceType.Worker))
             {
                 // The cast assumes the service returns only Worker objects for
-                // ResourceType.WORKER; any other type throws InvalidCastException.
+                // ResourceType.Worker; any other type throws InvalidCastException.
                 WorkerList.Add((Worker)resource);
             }
         }

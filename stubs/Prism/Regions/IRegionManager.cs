@@ -1,0 +1,20 @@
+// Stand-in for the Composite Application Library (Prism 2) region manager contracts: only what the modules call.
+namespace Microsoft.Practices.Composite.Regions
+{
+    public interface IRegionManager
+    {
+        IRegionCollection Regions { get; }
+
+        void AddToRegion(string regionName, object view);
+    }
+
+    public interface IRegionCollection
+    {
+        IRegion this[string regionName] { get; }
+
+        /// <summary>
+        /// A region replaces any region of the same name, so a view shown anew registers its regions again.
+        /// </summary>
+        void Add(IRegion region);
+    }
+}
