@@ -1,4 +1,6 @@
 // Stand-in for the Composite Application Library (Prism 2) region manager contracts: only what the modules call.
+using System.Collections.Generic;
+
 namespace Microsoft.Practices.Composite.Regions
 {
     public interface IRegionManager
@@ -8,7 +10,7 @@ namespace Microsoft.Practices.Composite.Regions
         void AddToRegion(string regionName, object view);
     }
 
-    public interface IRegionCollection
+    public interface IRegionCollection : IEnumerable<IRegion>
     {
         IRegion this[string regionName] { get; }
 

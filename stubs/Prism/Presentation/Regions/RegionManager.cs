@@ -1,4 +1,5 @@
 // Stand-in for the Composite Application Library (Prism 2) region manager: regions by name.
+using System.Collections;
 using System.Collections.Generic;
 using Microsoft.Practices.Composite.Regions;
 
@@ -30,6 +31,16 @@ namespace Microsoft.Practices.Composite.Presentation.Regions
             public void Add(IRegion region)
             {
                 regions[region.Name] = region;
+            }
+
+            public IEnumerator<IRegion> GetEnumerator()
+            {
+                return regions.Values.GetEnumerator();
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
             }
         }
     }
