@@ -1,6 +1,7 @@
 // Stand-in for WPF's PresentationFramework, which Mono lacks, copied beside the tests only: the base classes
-// of the views, so that Mono loads the modules that register the view types. Nothing in it runs; on
-// .NET Framework the real assembly is taken from the GAC.
+// and the types of the views' named fields, so that Mono loads the modules that register the view types
+// and lists their types (WCF does, when it reads its configuration). Nothing in it runs; on .NET Framework
+// the real assembly is taken from the GAC.
 namespace System.Windows
 {
     public class FrameworkElement
@@ -19,6 +20,10 @@ namespace System.Windows.Controls
     }
 
     public class UserControl : ContentControl
+    {
+    }
+
+    public class TextBox : Control
     {
     }
 }
