@@ -100,6 +100,7 @@ namespace Tests
             RentsListPresentationModel secondList = ShowRentsForCustomer(8);
             Assert.NotSame(rentsList, secondList);
             Assert.Equal("Rentals for Customer 8", secondList.HeaderInfo);
+            Assert.Empty(RentCommands.ConfirmAllCommand.RegisteredCommands);
         }
     }
 }

@@ -43,6 +43,11 @@ namespace RentManagement
 
             // Clear first so only one rentals list is ever in the region.
             RegionManagerHelper.Clear(RegionManager.Regions["DetailsRegion"]);
+            // The rows of the list it replaces leave ConfirmAll with it.
+            while (RentCommands.ConfirmAllCommand.RegisteredCommands.Count > 0)
+            {
+                RentCommands.ConfirmAllCommand.UnregisterCommand(RentCommands.ConfirmAllCommand.RegisteredCommands[0]);
+            }
             RegionManager.Regions["DetailsRegion"].Add(presentationModel.View);
 
             // This loads the customer and sets the header. The rentals themselves load only when
