@@ -43,9 +43,9 @@ namespace Tests
         }
 
         [Fact]
-        public void Reference6ReturnsTheReferenceDataAndNarrowsMachineStatesByPrefixAndCount()
+        public void ReferenceDataServiceClientReturnsTheReferenceDataAndNarrowsMachineStatesByPrefixAndCount()
         {
-            using (Reference6 reference = new Reference6())
+            using (ReferenceDataServiceClient reference = new ReferenceDataServiceClient())
             {
                 Assert.Contains("Wien", reference.GetLocations().Select(location => location.LocationName));
                 Assert.Contains("Bagger", reference.GetMachineTypes().Select(machineType => machineType.MachineTypeName));

@@ -20,24 +20,24 @@ namespace WebServices.ReferenceDataService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public partial class Reference6 : System.ServiceModel.ClientBase<IReferenceDataService>, IReferenceDataService {
+    public partial class ReferenceDataServiceClient : System.ServiceModel.ClientBase<IReferenceDataService>, IReferenceDataService {
         
-        public Reference6() {
+        public ReferenceDataServiceClient() {
         }
         
-        public Reference6(string endpointConfigurationName) : 
+        public ReferenceDataServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
         
-        public Reference6(string endpointConfigurationName, string remoteAddress) : 
+        public ReferenceDataServiceClient(string endpointConfigurationName, string remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
         
-        public Reference6(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+        public ReferenceDataServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
         
-        public Reference6(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+        public ReferenceDataServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
         
