@@ -50,7 +50,7 @@ namespace Services
         /// </summary>
         public Desktop.Entities.Customer GetCustomer(int id)
         {
-            return new Desktop.Entities.Customer { CustomerID = id, Name = string.Format("{0} {1}", "Customer", id), };
+            return new Desktop.Entities.Customer { CustomerID = id, Name = string.Format("Customer {0}", id), };
         }
 
         public int GetCustomerForUser(Guid membershipId)
